@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.MessageNumber.Localization
+{
+    public class MessageNumberResource
+    {
+    }
+}

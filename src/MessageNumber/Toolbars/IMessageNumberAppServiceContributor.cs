@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace Zalvotia.Ics.MessageNumber.Toolbars
+{
+    public interface IMessageNumberAppServiceContributor
+    {
+        Task<MessageNumberInfo> GetInfoAsync();
+    }
+}
