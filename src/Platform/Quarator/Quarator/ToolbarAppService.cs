@@ -8,11 +8,11 @@ namespace Zalvotia.Ics.Platform.Quarator.Quarator
 {
     public class ToolbarAppService : MessageNumberAppService, IToolbarAppService
     {
-        private readonly IEnumerable<IMessageNumberAppServiceContributor> _messageNumberAppServices;
+        private readonly IEnumerable<IMessageNumberAppServiceContributor> _contributors;
 
-        public ToolbarAppService(IEnumerable<IMessageNumberAppServiceContributor> messageNumberAppServices)
+        public ToolbarAppService(IEnumerable<IMessageNumberAppServiceContributor> contributors)
         {
-            _messageNumberAppServices = messageNumberAppServices;
+            _contributors = contributors;
         }
 
         public async Task<List<MessageNumberInfo>> GetListAsync()
@@ -20,9 +20,9 @@ namespace Zalvotia.Ics.Platform.Quarator.Quarator
             var infos = new List<MessageNumberInfo>();
             // Contributors are awaited one after another in injection order, so a slow or throwing
             // contributor delays or fails the whole list.
-            foreach (var messageNumberAppService in _messageNumberAppServices)
+            foreach (var contributor in _contributors)
             {
-                var info = await messageNumberAppService.GetInfoAsync();
+                var info = await contributor.GetInfoAsync();
                 // A null entry means the source has nothing to show and is left out.
                 if (info != null)
                 {
